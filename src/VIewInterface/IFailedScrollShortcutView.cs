@@ -1,0 +1,34 @@
+using System;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Runtime.VersionSpecificBehaviours;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace ST.Items.Presenter.VIewInterface
+{
+    /// <summary>
+    /// Only the Refresh handle is resolved here; its name records a single bool parameter.
+    /// </summary>
+    public class IFailedScrollShortcutView : Il2CppObjectBase
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_Boolean_0;
+        public IFailedScrollShortcutView(IntPtr pointer) : base(pointer)
+        {
+        }
+        /// <summary>
+        /// No class initialization is run here, unlike the view-model types; only the class and
+        /// method pointers are looked up.
+        /// </summary>
+        static IFailedScrollShortcutView()
+        {
+            Il2CppClassPointerStore<IFailedScrollShortcutView>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Items.Presenter.dll", "ST.Items.Presenter.VIewInterface", "IFailedScrollShortcutView");
+            NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IFailedScrollShortcutView>.NativeClassPtr, 100663370);
+        }
+    }
+}

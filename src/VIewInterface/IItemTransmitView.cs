@@ -1,0 +1,34 @@
+using System;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Runtime.VersionSpecificBehaviours;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace ST.Items.Presenter.VIewInterface
+{
+    /// <summary>
+    /// Only the Refresh handle is resolved here; its name records a single Guid parameter.
+    /// </summary>
+    public class IItemTransmitView : Il2CppObjectBase
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_Guid_0;
+        public IItemTransmitView(IntPtr pointer) : base(pointer)
+        {
+        }
+        /// <summary>
+        /// Resolves the class, then the method by token, in that order because the lookup needs the
+        /// class pointer.
+        /// </summary>
+        static IItemTransmitView()
+        {
+            Il2CppClassPointerStore<IItemTransmitView>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Items.Presenter.dll", "ST.Items.Presenter.VIewInterface", "IItemTransmitView");
+            NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IItemTransmitView>.NativeClassPtr, 100663375);
+        }
+    }
+}
