@@ -76,7 +76,7 @@ public class ConsumeItemPresenter : Object
 		IntPtr* intPtr2 = stackalloc IntPtr[2];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)presenter);
 		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)consumeItemView);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutPresenter_IConsumeItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutPresenter_IConsumeItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
 		// Any exception raised on the native side is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -50,7 +50,7 @@ public class GetItemPresenter : Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)getItemView);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IGetItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IGetItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -65,7 +65,7 @@ public class GetItemPresenter : Object
 		// and the native method decides how to handle it.
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)itemOutputData);
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndicateGetItem_Public_Virtual_Final_New_Void_AddItemOutputData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr3, ref intPtr);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndicateGetItem_Public_Virtual_Final_New_Void_AddItemOutputData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr3, out intPtr);
 		// Native exceptions thrown during the call are rethrown here.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

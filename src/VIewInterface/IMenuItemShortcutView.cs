@@ -20,6 +20,8 @@ public class IMenuItemShortcutView : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_MenuItemShortcutViewModel_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateView_Public_Abstract_Virtual_New_Void_String_String_Int32_Boolean_Sprite_Boolean_0;
+
 	[CallerCount(0)]
 	public unsafe virtual void Refresh(MenuItemShortcutViewModel menuItemShortcutViewModel)
 	{
@@ -36,12 +38,31 @@ public class IMenuItemShortcutView : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	[CallerCount(0)]
+	public unsafe virtual void UpdateView(string itemCount, string name, int calorie, bool needWash, UnityEngine.Sprite sprite, bool isTarget)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		// Value arguments go as pointers to the value, strings as native strings.
+		IntPtr* intPtr = stackalloc IntPtr[6];
+		*intPtr = IL2CPP.ManagedStringToIl2Cpp(itemCount);
+		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(name);
+		intPtr[2] = (IntPtr)(&calorie);
+		intPtr[3] = (IntPtr)(&needWash);
+		intPtr[4] = IL2CPP.Il2CppObjectBaseToPtr(sprite);
+		intPtr[5] = (IntPtr)(&isTarget);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateView_Public_Abstract_Virtual_New_Void_String_String_Int32_Boolean_Sprite_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	static IMenuItemShortcutView()
 	{
 		// The class lookup must come first because the method lookup on the next line reads this
 		// class pointer.
 		Il2CppClassPointerStore<IMenuItemShortcutView>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Items.Presenter.dll", "ST.Items.Presenter.VIewInterface", "IMenuItemShortcutView");
 		NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_MenuItemShortcutViewModel_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMenuItemShortcutView>.NativeClassPtr, 100663376);
+		// No token is known for UpdateView, so it is looked up by name and signature.
+		NativeMethodInfoPtr_UpdateView_Public_Abstract_Virtual_New_Void_String_String_Int32_Boolean_Sprite_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IMenuItemShortcutView>.NativeClassPtr, false, "UpdateView", "System.Void", "System.String", "System.String", "System.Int32", "System.Boolean", "UnityEngine.Sprite", "System.Boolean");
 	}
 
 	public IMenuItemShortcutView(IntPtr pointer)
