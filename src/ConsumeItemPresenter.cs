@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using ST.Items.Domain.Interface;
+using ST.Items.Domain.OutputData;
 using ST.Items.Presenter.VIewInterface;
 using Object = Il2CppSystem.Object;
 
@@ -81,6 +82,19 @@ public class ConsumeItemPresenter : Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	[CallerCount(0)]
+	public unsafe virtual void Complete(OutputShortcutData outputShortcutData, bool value0, bool value1)
+	{
+		IntPtr intPtr = default(IntPtr);
+		// Three argument slots: the output data pointer, then a pointer to each bool.
+		IntPtr* intPtr2 = stackalloc IntPtr[3];
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)outputShortcutData);
+		intPtr2[1] = (IntPtr)(&value0);
+		intPtr2[2] = (IntPtr)(&value1);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Public_Virtual_Final_New_Void_OutputShortcutData_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	static ConsumeItemPresenter()
 	{
 		// Class lookup must run first, since every field and method handle below is resolved
@@ -90,8 +104,6 @@ public class ConsumeItemPresenter : Object
 		NativeFieldInfoPtr__presenter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConsumeItemPresenter>.NativeClassPtr, "_presenter");
 		NativeFieldInfoPtr__consumeItemView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConsumeItemPresenter>.NativeClassPtr, "_consumeItemView");
 		NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutPresenter_IConsumeItemView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConsumeItemPresenter>.NativeClassPtr, 100663297);
-		// Complete is resolved but has no managed wrapper in this class, so it can only be reached
-		// through the native runtime.
 		NativeMethodInfoPtr_Complete_Public_Virtual_Final_New_Void_OutputShortcutData_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConsumeItemPresenter>.NativeClassPtr, 100663298);
 	}
 

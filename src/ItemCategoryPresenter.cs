@@ -25,8 +25,7 @@ namespace ST.Items.Presenter
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_IItemCategoryView_0;
 
         /// <summary>
-        /// Resolved but never invoked here, since this wrapper exposes no Refresh method for
-        /// category views.
+        /// Native method handle for Refresh, which takes the category index.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Int32_0;
         
@@ -98,6 +97,20 @@ namespace ST.Items.Presenter
         /// </summary>
         public ItemCategoryPresenter(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// リフレッシュ
+        /// </summary>
+        [CallerCount(0)]
+        public virtual unsafe void Refresh(int index)
+        {
+            IntPtr obj;
+            // A value argument goes as a pointer to the value.
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)(&index);
+            IL2CPP.il2cpp_runtime_invoke(ItemCategoryPresenter.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out obj);
+            Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
 }

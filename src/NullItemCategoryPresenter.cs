@@ -24,6 +24,16 @@ public class NullItemCategoryPresenter : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
+	[CallerCount(0)]
+	public unsafe virtual void Refresh(int index)
+	{
+		IntPtr value;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&index);
+		IL2CPP.il2cpp_runtime_invoke(NullItemCategoryPresenter.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
+		Il2CppException.RaiseExceptionIfNecessary(value);
+	}
+
 	static NullItemCategoryPresenter()
 	{
 		Il2CppClassPointerStore<NullItemCategoryPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Items.Presenter.dll", "ST.Items.Presenter", "NullItemCategoryPresenter");

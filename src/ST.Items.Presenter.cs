@@ -70,6 +70,20 @@ public class ItemBagPresenter : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		[CallerCount(0)]
+		public unsafe void _Complete_b__0(UniRx.Unit x)
+		{
+			IntPtr exc = default(IntPtr);
+			IntPtr methodInfo = NativeMethodInfoPtr__Complete_b__0_Internal_Void_Unit_0;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// Unit is a value type, so its unboxed data is passed.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+			void** args = (void**)ptr;
+			IL2CPP.il2cpp_runtime_invoke(methodInfo, intPtr, args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		static __c__DisplayClass2_0()
 		{
 			// Nested classes are looked up under the outer class pointer, so the ItemBagPresenter

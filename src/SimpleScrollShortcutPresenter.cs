@@ -25,8 +25,7 @@ namespace ST.Items.Presenter
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_IScrollShortcutView_IFailedScrollShortcutView_0;
 
         /// <summary>
-        /// The native Refresh method is resolved here, but this type exposes no managed method that
-        /// calls it.
+        /// Native handle for Refresh, which takes the output data and two bools.
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_OutputShortcutData_Boolean_Boolean_0;
 
@@ -47,6 +46,20 @@ namespace ST.Items.Presenter
             *(nint*)((byte*)intPtr + checked(unchecked((nuint)(nint)global::System.Runtime.CompilerServices.Unsafe.SizeOf<nint>()) * (nuint)1u)) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(failed);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.SimpleScrollShortcutPresenter.NativeMethodInfoPtr__ctor_Public_Void_IScrollShortcutView_IFailedScrollShortcutView_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             // Rethrows a native constructor exception as a managed one.
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+        }
+
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe void Refresh(global::ST.Items.Domain.OutputData.OutputShortcutData outputShortcutData, bool value0, bool value1)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint result;
+            // Slot 0 is the output data, slots 1 and 2 point to the two bools.
+            nint* intPtr = stackalloc nint[3];
+            *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(outputShortcutData);
+            intPtr[1] = (nint)(&value0);
+            intPtr[2] = (nint)(&value1);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.SimpleScrollShortcutPresenter.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_OutputShortcutData_Boolean_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
         }
 

@@ -26,6 +26,9 @@ namespace GameStandIn
 
     public static class GameHost
     {
+        /// <summary>The box whose data a value type's method gets as its instance, for reaching its fields.</summary>
+        public static IntPtr BoxOf(IntPtr data) => data - Header;
+
         public static void SetBody(IntPtr method, NativeBody body) => Get<NativeMethod>(method).Body = body;
 
         /// <summary>Makes <paramref name="body"/> the class's override of the method, for virtual dispatch.</summary>

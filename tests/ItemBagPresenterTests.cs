@@ -90,19 +90,22 @@ public unsafe class ItemBagPresenterTests
     }
 
     [Fact]
-    public void The_display_classes_hold_their_captures_and_i_reads_back_as_a_boxed_copy()
+    public void The_display_classes_hold_their_captures_run_their_lambdas_and_i_reads_back_as_a_boxed_copy()
     {
         var received = new List<IntPtr>();
         GameHost.SetBody(Method<ItemBagPresenter.__c__DisplayClass2_0>(100663315), Void((self, _) => received.Add(self)));
+        GameHost.SetBody(Method<ItemBagPresenter.__c__DisplayClass2_0>(100663316), Void((self, args) => received.AddRange([self, args[0]])));
         GameHost.SetBody(Method<ItemBagPresenter.__c__DisplayClass2_1>(100663317), Void((self, _) => received.Add(self)));
         GameHost.SetBody(Method<ItemBagPresenter.__c__DisplayClass2_1>(100663318), Void((_, args) => received.Add(args[0])));
         var objects = new Il2CppSystem.Collections.Generic.IEnumerable<GameObject>(New<Il2CppSystem.Object>().Pointer);
         var view = New<IItemTransmitView>();
         var guid = Guid.NewGuid();
+        var unit = New<UniRx.Unit>();
 
         var first = new ItemBagPresenter.__c__DisplayClass2_0();
         var emptyBefore = first.gameObject == null;
         first.gameObject = objects;
+        first._Complete_b__0(unit);
         var second = new ItemBagPresenter.__c__DisplayClass2_1();
         var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemBagPresenter.__c__DisplayClass2_1>.NativeClassPtr, "i");
         var inline = second.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(field);
@@ -115,6 +118,6 @@ public unsafe class ItemBagPresenterTests
         Assert.Equal(objects.Pointer, first.gameObject.Pointer);
         Assert.NotEqual(inline, Unbox(copy));
         Assert.Equal((view.Pointer, guid), (*(IntPtr*)Unbox(copy), *(Guid*)(Unbox(copy) + IntPtr.Size)));
-        Assert.Equal([first.Pointer, second.Pointer, view.Pointer], received);
+        Assert.Equal([first.Pointer, first.Pointer, Unbox(unit), second.Pointer, view.Pointer], received);
     }
 }

@@ -15,21 +15,30 @@ namespace ST.Items.Presenter.Tests;
 public class PresenterTests
 {
     [Fact]
-    public void ConsumeItemPresenter_hands_its_presenter_and_view_to_the_native_constructor()
+    public void ConsumeItemPresenter_keeps_its_presenter_and_view_and_Complete_makes_the_view_consume()
     {
+        var data = New<OutputShortcutData>();
+        var received = new List<object>();
         GameHost.SetBody(Method<ConsumeItemPresenter>(100663297), Void((self, args) =>
         {
             var native = new ConsumeItemPresenter(self);
             native._presenter = new IRefreshShortcutPresenter(args[0]);
             native._consumeItemView = new IConsumeItemView(args[1]);
         }));
+        GameHost.SetBody(Method<ConsumeItemPresenter>(100663298), Void((self, args) =>
+        {
+            received.AddRange([args[0], args.Bool(1), args.Bool(2)]);
+            new ConsumeItemPresenter(self)._consumeItemView.Consume(args.Bool(1), args.Bool(2));
+        }));
         var refresh = New<IRefreshShortcutPresenter>();
-        var view = New<IConsumeItemView>();
+        var view = View<IConsumeItemView>(100663369, (_, args) => received.AddRange([args.Bool(0), args.Bool(1)]));
 
         var presenter = new ConsumeItemPresenter(refresh, view);
+        presenter.Complete(data, true, false);
 
         Assert.Equal(refresh.Pointer, presenter._presenter.Pointer);
         Assert.Equal(view.Pointer, presenter._consumeItemView.Pointer);
+        Assert.Equal([data.Pointer, true, false, true, false], received);
     }
 
     [Fact]
@@ -79,19 +88,30 @@ public class PresenterTests
     }
 
     [Fact]
-    public void ItemCategoryPresenter_keeps_its_views_and_the_null_presenter_runs_its_constructor()
+    public void ItemCategoryPresenter_Refresh_marks_the_category_view_of_the_index_and_the_null_presenter_takes_it_too()
     {
+        var seen = new List<string>();
         GameHost.SetBody(Method<ItemCategoryPresenter>(100663325), Void((self, args) =>
             new ItemCategoryPresenter(self)._views = new Il2CppSystem.Collections.Generic.List<IItemCategoryView>(args[0])));
-        var built = IntPtr.Zero;
-        GameHost.SetBody(Method<NullItemCategoryPresenter>(100663330), Void((self, _) => built = self));
-        var views = new Il2CppSystem.Collections.Generic.List<IItemCategoryView> { New<IItemCategoryView>(), New<IItemCategoryView>() };
+        GameHost.SetBody(Method<ItemCategoryPresenter>(100663326), Void((self, args) =>
+        {
+            var index = 0;
+            foreach (var view in new ItemCategoryPresenter(self)._views)
+                view.Refresh(index++ == args.Int(0));
+        }));
+        GameHost.SetBody(Method<NullItemCategoryPresenter>(100663330), Void((_, _) => seen.Add("null built")));
+        GameHost.SetBody(Method<NullItemCategoryPresenter>(100663329), Void((_, args) => seen.Add($"null {args.Int(0)}")));
+        var views = new Il2CppSystem.Collections.Generic.List<IItemCategoryView>();
+        for (var i = 0; i < 3; i++)
+        {
+            var name = $"view{i}";
+            views.Add(View<IItemCategoryView>(100663373, (_, args) => seen.Add($"{name} {args.Bool(0)}")));
+        }
 
-        var presenter = new ItemCategoryPresenter(views);
-        var nullPresenter = new NullItemCategoryPresenter();
+        new ItemCategoryPresenter(views).Refresh(1);
+        new NullItemCategoryPresenter().Refresh(2);
 
-        Assert.Equal(views.Select(v => v.Pointer), presenter._views.Select(v => v.Pointer));
-        Assert.Equal(nullPresenter.Pointer, built);
+        Assert.Equal(["view0 False", "view1 True", "view2 False", "null built", "null 2"], seen);
     }
 
     [Fact]
@@ -170,9 +190,11 @@ public class PresenterTests
     }
 
     [Fact]
-    public void SimpleScrollShortcutPresenter_keeps_its_views_and_the_scroll_view_gets_the_view_model()
+    public void SimpleScrollShortcutPresenter_Refresh_gives_the_scroll_view_its_view_model_and_the_failed_view_its_flag()
     {
         var sprite = New<Sprite>();
+        var data = New<OutputShortcutData>();
+        var received = new List<object>();
         ScrollShortcutViewModel shown = null;
         GameHost.SetBody(Method<SimpleScrollShortcutPresenter>(100663310), Void((self, args) =>
         {
@@ -180,16 +202,28 @@ public class PresenterTests
             native._view = new IScrollShortcutView(args[0]);
             native._failed = new IFailedScrollShortcutView(args[1]);
         }));
+        GameHost.SetBody(Method<ScrollShortcutViewModel>(100663367), Void((self, args) =>
+        {
+            var model = new ScrollShortcutViewModel(GameHost.BoxOf(self));
+            (model.ItemName, model.ItemCount, model.IsKissed, model.CanUse, model.Sprite, model.DoesScrollForward) =
+                (args.String(0), args.String(1), args.Bool(2), args.Bool(3), new Sprite(args[4]), args.Bool(5));
+        }));
+        GameHost.SetBody(Method<SimpleScrollShortcutPresenter>(100663311), Void((self, args) =>
+        {
+            received.AddRange([args[0], args.Bool(1), args.Bool(2)]);
+            var native = new SimpleScrollShortcutPresenter(self);
+            native._view.Refresh(new ScrollShortcutViewModel("Apple", "x3", args.Bool(1), false, sprite, args.Bool(2)));
+            native._failed.Refresh(!args.Bool(1));
+        }));
         var view = View<IScrollShortcutView>(100663379, (_, args) =>
             shown = new ScrollShortcutViewModel(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ScrollShortcutViewModel>.NativeClassPtr, args[0])));
-        var failed = New<IFailedScrollShortcutView>();
-        var model = New<ScrollShortcutViewModel>();
-        (model.ItemName, model.ItemCount, model.IsKissed, model.CanUse, model.Sprite, model.DoesScrollForward) = ("Apple", "x3", false, true, sprite, true);
+        var failed = View<IFailedScrollShortcutView>(100663370, (_, args) => received.Add(args.Bool(0)));
 
         var presenter = new SimpleScrollShortcutPresenter(view, failed);
-        presenter._view.Refresh(model);
+        presenter.Refresh(data, true, false);
 
         Assert.Equal((view.Pointer, failed.Pointer), (presenter._view.Pointer, presenter._failed.Pointer));
-        Assert.Equal(("Apple", "x3", false, true, sprite.Pointer, true), (shown.ItemName, shown.ItemCount, shown.IsKissed, shown.CanUse, shown.Sprite.Pointer, shown.DoesScrollForward));
+        Assert.Equal([data.Pointer, true, false, false], received);
+        Assert.Equal(("Apple", "x3", true, false, sprite.Pointer, false), (shown.ItemName, shown.ItemCount, shown.IsKissed, shown.CanUse, shown.Sprite.Pointer, shown.DoesScrollForward));
     }
 }

@@ -55,11 +55,18 @@ public unsafe class ViewModelTests
     }
 
     [Fact]
-    public void MenuItemShortcutViewModel_getters_run_on_its_unboxed_data_and_the_menu_view_gets_that_data()
+    public void MenuItemShortcutViewModel_is_built_and_read_on_its_unboxed_data_and_the_slot_views_get_their_values()
     {
-        var model = New<MenuItemShortcutViewModel>();
         var sprite = New<Sprite>();
+        var guid = New<Il2CppSystem.Guid>();
         var instances = new List<IntPtr>();
+        var received = new List<object>();
+        GameHost.SetBody(Method<MenuItemShortcutViewModel>(100663355), Void((self, args) =>
+        {
+            instances.Add(self);
+            received.AddRange([args.Bool(0), args.String(1), args[2], args.String(3)]);
+        }));
+        var model = new MenuItemShortcutViewModel(true, "Apple", sprite, "A: 3");
         GameHost.SetBody(Method<MenuItemShortcutViewModel>(100663356), (self, _) => { instances.Add(self); return Boxed(true); });
         GameHost.SetBody(Method<MenuItemShortcutViewModel>(100663357), (self, _) => { instances.Add(self); return IL2CPP.ManagedStringToIl2Cpp("Apple"); });
         GameHost.SetBody(Method<MenuItemShortcutViewModel>(100663358), (self, _) => { instances.Add(self); return sprite.Pointer; });
@@ -68,10 +75,13 @@ public unsafe class ViewModelTests
 
         var read = (model.IsTarget, model.Name, model.Sprite.Pointer, model.ItemCount);
         view.Refresh(model);
+        View<IItemTransmitView>(100663375, (_, args) => received.Add(args[0])).Refresh(guid);
+        View<IStinkView>(100663381, (_, args) => received.Add(args.Bool(0))).SetStink(true);
 
         Assert.Equal((true, "Apple", sprite.Pointer, "A: 3"), read);
         Assert.All(instances, instance => Assert.Equal(Unbox(model), instance));
-        Assert.Equal(5, instances.Count);
+        Assert.Equal(6, instances.Count);
+        Assert.Equal([true, "Apple", sprite.Pointer, "A: 3", Unbox(guid), true], received);
     }
 
     [Fact]

@@ -13,13 +13,24 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace ST.Items.Presenter.VIewInterface
 {
     /// <summary>
-    /// Only the Refresh handle is resolved here; its name records a single bool parameter.
+    /// Proxy for the native view of a failed scroll; Refresh takes a single bool.
     /// </summary>
     public class IFailedScrollShortcutView : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_Boolean_0;
         public IFailedScrollShortcutView(IntPtr pointer) : base(pointer)
         {
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe void Refresh(bool isFailed)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&isFailed);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         /// <summary>
         /// No class initialization is run here, unlike the view-model types; only the class and

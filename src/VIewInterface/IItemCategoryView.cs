@@ -13,14 +13,24 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace ST.Items.Presenter.VIewInterface
 {
     /// <summary>
-    /// Only the Refresh handle is resolved; its name records one bool parameter and no managed
-    /// caller is defined.
+    /// Proxy for the native item category view; Refresh takes one bool.
     /// </summary>
     public class IItemCategoryView : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_Boolean_0;
         public IItemCategoryView(IntPtr pointer) : base(pointer)
         {
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe void Refresh(bool value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         /// <summary>
         /// Sets the class pointer first, since the method lookup by token depends on it.

@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace ST.Items.Presenter.VIewInterface
 {
     /// <summary>
-    /// Only the Refresh handle is resolved here; its name records a single Guid parameter.
+    /// Proxy for the native item transmit view; Refresh takes a single Guid.
     /// </summary>
     public class IItemTransmitView : Il2CppObjectBase
     {
@@ -21,6 +21,18 @@ namespace ST.Items.Presenter.VIewInterface
         private static readonly IntPtr NativeMethodInfoPtr_UpdateView_Public_Abstract_Virtual_New_Void_String_Sprite_0;
         public IItemTransmitView(IntPtr pointer) : base(pointer)
         {
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe void Refresh(Il2CppSystem.Guid guid)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // The Guid is a value type, so its unboxed data is passed.
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(guid));
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         [CallerCount(0)]

@@ -30,6 +30,17 @@ public class IStinkView : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe virtual void SetStink(bool isStink)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr* intPtr = stackalloc IntPtr[1];
+		*intPtr = (IntPtr)(&isStink);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetStink_Public_Abstract_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	static IStinkView()
 	{
 		// The class must be resolved before the SetStink method token can be looked up against it.

@@ -116,6 +116,23 @@ public sealed class MenuItemShortcutViewModel : Il2CppSystem.ValueType
 	}
 
 	/// <summary>
+	/// Allocates the box, then runs the native constructor on its unboxed data, as the getters pass
+	/// their instance.
+	/// </summary>
+	public unsafe MenuItemShortcutViewModel(bool isTarget, string name, UnityEngine.Sprite sprite, string itemCount)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuItemShortcutViewModel>.NativeClassPtr))
+	{
+		System.IntPtr exc = default(System.IntPtr);
+		void** args = stackalloc void*[4];
+		*args = &isTarget;
+		args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sprite);
+		args[3] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(itemCount);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MenuItemShortcutViewModel.NativeMethodInfoPtr__ctor_Public_Void_Boolean_String_Sprite_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Wraps an existing native object at the given address. Nothing is allocated or copied.
 	/// </summary>
 	public MenuItemShortcutViewModel(System.IntPtr pointer)

@@ -25,8 +25,8 @@ namespace ST.Items.Presenter.ViewModel
         private static readonly IntPtr NativeFieldInfoPtr_Sprite;
         private static readonly IntPtr NativeFieldInfoPtr_DoesScrollForward;
         /// <summary>
-        /// Resolved but not called anywhere in this class; the name records the native
-        /// constructor's parameter order as string, string, bool, bool, Sprite, bool.
+        /// The name records the native constructor's parameter order as string, string, bool, bool,
+        /// Sprite, bool.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_Boolean_Boolean_Sprite_Boolean_0;
         /// <summary>
@@ -34,6 +34,23 @@ namespace ST.Items.Presenter.ViewModel
         /// </summary>
         public ScrollShortcutViewModel(IntPtr pointer) : base(pointer)
         {
+        }
+        /// <summary>
+        /// Allocates the box, then runs the native constructor on its unboxed data.
+        /// </summary>
+        public unsafe ScrollShortcutViewModel(string itemName, string itemCount, bool isKissed, bool canUse, global::UnityEngine.Sprite sprite, bool doesScrollForward)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScrollShortcutViewModel>.NativeClassPtr))
+        {
+            IntPtr exc;
+            IntPtr* args = stackalloc IntPtr[6];
+            *args = IL2CPP.ManagedStringToIl2Cpp(itemName);
+            args[1] = IL2CPP.ManagedStringToIl2Cpp(itemCount);
+            args[2] = (IntPtr)(&isKissed);
+            args[3] = (IntPtr)(&canUse);
+            args[4] = IL2CPP.Il2CppObjectBaseToPtr(sprite);
+            args[5] = (IntPtr)(&doesScrollForward);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Boolean_Boolean_Sprite_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public unsafe string ItemName
         {
