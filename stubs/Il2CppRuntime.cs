@@ -49,10 +49,8 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) => *(IntPtr*)targetAddress = value;
 
-        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)
-        {
-            return Get<NativeClass>(*(IntPtr*)obj).Overrides.TryGetValue(method, out var implementation) ? implementation : method;
-        }
+        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) =>
+            Get<NativeClass>(*(IntPtr*)obj).Overrides.TryGetValue(method, out var implementation) ? implementation : method;
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
