@@ -84,7 +84,7 @@ namespace Il2CppInterop.Runtime
     public static partial class IL2CPP
     {
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className) =>
-            Lookup(Classes, $"{assemblyName}/{namespaze}.{className}", () => new NativeClass(namespaze.Length == 0 ? className : $"{namespaze}.{className}"));
+            Lookup(Classes, $"{assemblyName}/{namespaze}.{className}", () => new NativeClass($"{namespaze}.{className}"));
 
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
         {
