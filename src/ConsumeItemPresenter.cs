@@ -66,8 +66,7 @@ public class ConsumeItemPresenter : Object
 	}
 
 	[CachedScanResults(RefRangeStart = 38016, RefRangeEnd = 38109, XrefRangeStart = 38016, XrefRangeEnd = 38109, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	[CallerCount(93)
-]
+	[CallerCount(93)]
 	public unsafe ConsumeItemPresenter(IRefreshShortcutPresenter presenter, IConsumeItemView consumeItemView)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConsumeItemPresenter>.NativeClassPtr))
 	{

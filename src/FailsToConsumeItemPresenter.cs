@@ -40,8 +40,7 @@ public class FailsToConsumeItemPresenter : Object
 	}
 
 	[CachedScanResults(RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	[CallerCount(152)
-]
+	[CallerCount(152)]
 	public unsafe FailsToConsumeItemPresenter(IFailsToConsumeItemView failsToConsumeItemView)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FailsToConsumeItemPresenter>.NativeClassPtr))
 	{
@@ -55,8 +54,7 @@ public class FailsToConsumeItemPresenter : Object
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 893964, XrefRangeEnd = 893968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	[CallerCount(0)
-]
+	[CallerCount(0)]
 	public unsafe virtual void FailToConsumeItem()
 	{
 		IntPtr intPtr = default(IntPtr);

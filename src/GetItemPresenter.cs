@@ -42,8 +42,7 @@ public class GetItemPresenter : Object
 	}
 
 	[CachedScanResults(RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	[CallerCount(152)
-]
+	[CallerCount(152)]
 	public unsafe GetItemPresenter(VIewInterface.IGetItemView getItemView)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetItemPresenter>.NativeClassPtr))
 	{
@@ -55,8 +54,7 @@ public class GetItemPresenter : Object
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 893968, XrefRangeEnd = 893998, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	[CallerCount(0)
-]
+	[CallerCount(0)]
 	public unsafe virtual void IndicateGetItem(AddItemOutputData itemOutputData)
 	{
 		IntPtr intPtr = default(IntPtr);

@@ -42,8 +42,7 @@ public class PickUpItemPresenter : Object
 	}
 
 	[CachedScanResults(RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	[CallerCount(152)
-]
+	[CallerCount(152)]
 	public unsafe PickUpItemPresenter(IPickUpItemView pickUpItemView)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PickUpItemPresenter>.NativeClassPtr))
 	{
@@ -55,8 +54,7 @@ public class PickUpItemPresenter : Object
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 893998, XrefRangeEnd = 894002, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	[CallerCount(0)
-]
+	[CallerCount(0)]
 	public unsafe virtual void Update()
 	{
 		IntPtr intPtr = default(IntPtr);

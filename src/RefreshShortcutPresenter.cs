@@ -41,8 +41,7 @@ public class RefreshShortcutPresenter : Object
 	}
 
 	[CachedScanResults(RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	[CallerCount(152)
-]
+	[CallerCount(152)]
 	public unsafe RefreshShortcutPresenter(VIewInterface.IRefreshShortcutView view)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RefreshShortcutPresenter>.NativeClassPtr))
 	{
@@ -54,8 +53,7 @@ public class RefreshShortcutPresenter : Object
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 894002, XrefRangeEnd = 894010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	[CallerCount(0)
-]
+	[CallerCount(0)]
 	public unsafe virtual void Complete(OutputShortcutData outputShortcutData)
 	{
 		IntPtr intPtr = default(IntPtr);
