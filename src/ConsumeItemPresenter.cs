@@ -43,7 +43,7 @@ public class ConsumeItemPresenter : Object
 		{
 			// Stores go through the GC write barrier, because a plain pointer write into a managed
 			// heap object could be missed by the native collector.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__presenter), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__presenter), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -61,7 +61,7 @@ public class ConsumeItemPresenter : Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__consumeItemView), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__consumeItemView), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -74,9 +74,9 @@ public class ConsumeItemPresenter : Object
 		// Two argument slots, in the native constructor's parameter order: presenter first, then
 		// view.
 		IntPtr* intPtr2 = stackalloc IntPtr[2];
-		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)presenter);
-		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)consumeItemView);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutPresenter_IConsumeItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(presenter);
+		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(consumeItemView);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutPresenter_IConsumeItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// Any exception raised on the native side is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -87,10 +87,10 @@ public class ConsumeItemPresenter : Object
 		IntPtr intPtr = default(IntPtr);
 		// Three argument slots: the output data pointer, then a pointer to each bool.
 		IntPtr* intPtr2 = stackalloc IntPtr[3];
-		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)outputShortcutData);
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(outputShortcutData);
 		intPtr2[1] = (IntPtr)(&value0);
 		intPtr2[2] = (IntPtr)(&value1);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Public_Virtual_Final_New_Void_OutputShortcutData_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Public_Virtual_Final_New_Void_OutputShortcutData_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -35,7 +35,7 @@ public class FailsToConsumeItemPresenter : Object
 		set
 		{
 			// The write barrier keeps the native garbage collector aware of the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failsToConsumeItemView), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failsToConsumeItemView), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -48,8 +48,8 @@ public class FailsToConsumeItemPresenter : Object
 		// One argument slot, holding the view pointer; a null view is passed through as a zero
 		// pointer.
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
-		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)failsToConsumeItemView);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IFailsToConsumeItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(failsToConsumeItemView);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IFailsToConsumeItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -58,10 +58,10 @@ public class FailsToConsumeItemPresenter : Object
 	public unsafe virtual void FailToConsumeItem()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The native method takes no parameters, so the argument array is null.
 		IntPtr* intPtr3 = null;
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FailToConsumeItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr3, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FailToConsumeItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		// Surfaces any native exception from the call as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -37,7 +37,7 @@ public class GetItemPresenter : Object
 		{
 			// Stores through the GC write barrier so the native collector tracks the view
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getItemView), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getItemView), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -48,8 +48,8 @@ public class GetItemPresenter : Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
-		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)getItemView);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IGetItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(getItemView);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IGetItemView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -58,12 +58,12 @@ public class GetItemPresenter : Object
 	public unsafe virtual void IndicateGetItem(AddItemOutputData itemOutputData)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The single argument is the output data pointer; a null argument becomes a zero pointer
 		// and the native method decides how to handle it.
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
-		*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)itemOutputData);
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndicateGetItem_Public_Virtual_Final_New_Void_AddItemOutputData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr3, out intPtr);
+		*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(itemOutputData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndicateGetItem_Public_Virtual_Final_New_Void_AddItemOutputData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		// Native exceptions thrown during the call are rethrown here.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -36,7 +36,7 @@ public class RefreshShortcutPresenter : Object
 		set
 		{
 			// The write barrier informs the native collector of the stored reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__view), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__view), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -47,8 +47,8 @@ public class RefreshShortcutPresenter : Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
-		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)view);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(view);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -57,11 +57,11 @@ public class RefreshShortcutPresenter : Object
 	public unsafe virtual void Complete(OutputShortcutData outputShortcutData)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// One argument slot for the output data; null is passed on as a zero pointer.
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
-		*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)outputShortcutData);
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Public_Virtual_Final_New_Void_OutputShortcutData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr3, out intPtr);
+		*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(outputShortcutData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Public_Virtual_Final_New_Void_OutputShortcutData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		// Native exceptions from Complete are rethrown as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
