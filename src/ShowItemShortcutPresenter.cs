@@ -48,7 +48,7 @@ namespace ST.Items.Presenter
             // view, in the native parameter order.
             nint* intPtr = stackalloc nint[2];
             *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(shortcutView);
-            *(nint*)((byte*)intPtr + checked(unchecked((nuint)(nint)global::System.Runtime.CompilerServices.Unsafe.SizeOf<nint>()) * (nuint)1u)) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(closeShortcutView);
+            intPtr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(closeShortcutView);
             // Null views are passed as a zero pointer; whether the native constructor accepts that
             // is decided on the native side.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.ShowItemShortcutPresenter.NativeMethodInfoPtr__ctor_Public_Void_IShowShortcutView_ICloseShortcutView_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);

@@ -43,7 +43,7 @@ namespace ST.Items.Presenter
             // order.
             nint* intPtr = stackalloc nint[2];
             *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(view);
-            *(nint*)((byte*)intPtr + checked(unchecked((nuint)(nint)global::System.Runtime.CompilerServices.Unsafe.SizeOf<nint>()) * (nuint)1u)) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(failed);
+            intPtr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(failed);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.SimpleScrollShortcutPresenter.NativeMethodInfoPtr__ctor_Public_Void_IScrollShortcutView_IFailedScrollShortcutView_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             // Rethrows a native constructor exception as a managed one.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
