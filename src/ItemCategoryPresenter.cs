@@ -38,22 +38,18 @@ namespace ST.Items.Presenter
             // builds a fresh wrapper around the same native list.
             get
             {
-                // ビューリスト
-                IntPtr intPtr = (IntPtr) ((byte*) (IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemCategoryPresenter.NativeFieldInfoPtr__views));
-                // ビューリスト
+                IntPtr intPtr = (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemCategoryPresenter.NativeFieldInfoPtr__views));
                 IntPtr obj = *(IntPtr*) intPtr;
-                // ビューリスト
-                return obj == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<ST.Items.Presenter.VIewInterface.IItemCategoryView>) null : new Il2CppSystem.Collections.Generic.List<ST.Items.Presenter.VIewInterface.IItemCategoryView>(obj);
+                return obj == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ST.Items.Presenter.VIewInterface.IItemCategoryView>(obj);
             }
             // A null value stores a zero pointer, which clears the field.
             set
             {
-                // ビューリスト
                 IntPtr pointer = this.Pointer;
                 // The write goes through the garbage collector's write barrier so the collector
                 // sees the new reference; a plain pointer store could let the list be collected
                 // while still referenced.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(ItemCategoryPresenter.NativeFieldInfoPtr__views)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(ItemCategoryPresenter.NativeFieldInfoPtr__views)), value?.Pointer ?? IntPtr.Zero);
             }
         }
 
@@ -70,10 +66,10 @@ namespace ST.Items.Presenter
             // Receives any exception object thrown by the native constructor.
             IntPtr obj;
             IntPtr* args = stackalloc IntPtr[1];
-            *args = ((Il2CppObjectBase)views)?.Pointer ?? IntPtr.Zero;
+            *args = views?.Pointer ?? IntPtr.Zero;
             // The object was allocated by the chained constructor, and this call runs the native
             // constructor body on it with the list pointer, or zero for null.
-            IL2CPP.il2cpp_runtime_invoke(ItemCategoryPresenter.NativeMethodInfoPtr__ctor_Public_Void_List_1_IItemCategoryView_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out obj);
+            IL2CPP.il2cpp_runtime_invoke(ItemCategoryPresenter.NativeMethodInfoPtr__ctor_Public_Void_List_1_IItemCategoryView_0, this.Pointer, (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -109,7 +105,7 @@ namespace ST.Items.Presenter
             // A value argument goes as a pointer to the value.
             IntPtr* args = stackalloc IntPtr[1];
             *args = (IntPtr)(&index);
-            IL2CPP.il2cpp_runtime_invoke(ItemCategoryPresenter.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out obj);
+            IL2CPP.il2cpp_runtime_invoke(ItemCategoryPresenter.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Int32_0, this.Pointer, (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }

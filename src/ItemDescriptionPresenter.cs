@@ -36,21 +36,17 @@ namespace ST.Items.Presenter
             // distinct wrappers for one view.
             get
             {
-                // ビュー情報
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemDescriptionPresenter.NativeFieldInfoPtr__itemDescriptionView));
-                // ビュー情報
+                IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemDescriptionPresenter.NativeFieldInfoPtr__itemDescriptionView));
                 IntPtr obj = *(IntPtr*)intPtr;
-                // ビュー情報
-                return obj == IntPtr.Zero ? (ST.Items.Presenter.VIewInterface.IItemDescriptionView)null : new ST.Items.Presenter.VIewInterface.IItemDescriptionView(obj);
+                return obj == IntPtr.Zero ? null : new ST.Items.Presenter.VIewInterface.IItemDescriptionView(obj);
             }
             // Assigning null writes a zero pointer and clears the view reference.
             set
             {
-                // ビュー情報
                 IntPtr pointer = this.Pointer;
                 // The barrier-aware store keeps the collector aware of the new reference; writing
                 // the pointer directly could leave it untracked.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemDescriptionPresenter.NativeFieldInfoPtr__itemDescriptionView)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemDescriptionPresenter.NativeFieldInfoPtr__itemDescriptionView)), value?.Pointer ?? IntPtr.Zero);
             }
         }
 
@@ -68,9 +64,9 @@ namespace ST.Items.Presenter
             IntPtr obj;
             // One slot per native parameter; only the view pointer is passed.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = ((Il2CppObjectBase)itemDescriptionView)?.Pointer ?? IntPtr.Zero;
+            *args = itemDescriptionView?.Pointer ?? IntPtr.Zero;
             // Runs the native constructor on the object allocated by the chained constructor.
-            IL2CPP.il2cpp_runtime_invoke(ItemDescriptionPresenter.NativeMethodInfoPtr__ctor_Public_Void_IItemDescriptionView_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out obj);
+            IL2CPP.il2cpp_runtime_invoke(ItemDescriptionPresenter.NativeMethodInfoPtr__ctor_Public_Void_IItemDescriptionView_0, this.Pointer, (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -103,16 +99,14 @@ namespace ST.Items.Presenter
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 894204, XrefRangeEnd = 894220, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void Refresh(OutputItemDescriptionData outputItemData)
         {
-            // Not used; the invoke below reads the pointer again.
-            IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
             IntPtr obj;
             // A single argument slot holds the data pointer, or zero when the data is null, which
             // is passed on to the native method unchanged.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = ((Il2CppObjectBase)outputItemData)?.Pointer ?? IntPtr.Zero;
+            *args = outputItemData?.Pointer ?? IntPtr.Zero;
             // Calls the native Refresh with this instance as the target; overriding this managed
             // method does not change what the native side dispatches.
-            IL2CPP.il2cpp_runtime_invoke(ItemDescriptionPresenter.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_OutputItemDescriptionData_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out obj);
+            IL2CPP.il2cpp_runtime_invoke(ItemDescriptionPresenter.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_OutputItemDescriptionData_0, this.Pointer, (void**)args, out obj);
             // Rethrows any native exception as a managed one, so a failure inside Refresh surfaces
             // to the caller.
             Il2CppException.RaiseExceptionIfNecessary(obj);
