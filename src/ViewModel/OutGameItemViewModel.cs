@@ -46,15 +46,15 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 23339, RefRangeEnd = 23386, XrefRangeStart = 23339, XrefRangeEnd = 23386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            global::System.IntPtr exc_testHost;
+            global::System.IntPtr exc;
             // The getter takes no parameters, so a null argument block is passed.
-            void** intPtr_testHost = null;
+            void** args = null;
             // Il2CppObjectBaseToPtrNotNull fails when this wrapper has no native object, rather
             // than invoking with a zero instance pointer.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((global::System.IntPtr)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_ItemName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr_testHost, out exc_testHost);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_ItemName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             // The native exception slot is checked before the result is used, so a failed call
             // never yields a value.
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_testHost);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
     }
@@ -65,10 +65,10 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            global::System.IntPtr exc_testHost;
-            void** intPtr_testHost = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((global::System.IntPtr)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_ItemCount_Public_get_IObservable_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr_testHost, out exc_testHost);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_testHost);
+            global::System.IntPtr exc;
+            void** args = null;
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_ItemCount_Public_get_IObservable_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer becomes null instead of a wrapper around nothing. Every non-null read
             // creates a new wrapper, so two reads are not reference-equal even when they point to
             // the same native observable.
@@ -82,10 +82,10 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25516, RefRangeEnd = 25524, XrefRangeStart = 25516, XrefRangeEnd = 25524, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            global::System.IntPtr exc_testHost;
-            void** intPtr_testHost = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((global::System.IntPtr)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_WarehouseItemCount_Public_get_IObservable_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr_testHost, out exc_testHost);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_testHost);
+            global::System.IntPtr exc;
+            void** args = null;
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_WarehouseItemCount_Public_get_IObservable_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.IObservable<int>(intPtr);
         }
     }
@@ -96,10 +96,10 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25584, RefRangeEnd = 25586, XrefRangeStart = 25584, XrefRangeEnd = 25586, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            global::System.IntPtr exc_testHost;
-            void** intPtr_testHost = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((global::System.IntPtr)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_ItemSprite_Public_get_Sprite_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr_testHost, out exc_testHost);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_testHost);
+            global::System.IntPtr exc;
+            void** args = null;
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_ItemSprite_Public_get_Sprite_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Each read wraps the pointer in a new Sprite instance, so compare sprites by their
             // native pointer, not by managed reference.
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnityEngine.Sprite(intPtr);
@@ -112,10 +112,10 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 26032, RefRangeEnd = 26042, XrefRangeStart = 26032, XrefRangeEnd = 26042, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            global::System.IntPtr exc_testHost;
-            void** intPtr_testHost = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((global::System.IntPtr)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_Description_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr_testHost, out exc_testHost);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_testHost);
+            global::System.IntPtr exc;
+            void** args = null;
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_Description_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
     }
@@ -126,10 +126,10 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 27870, RefRangeEnd = 27871, XrefRangeStart = 27870, XrefRangeEnd = 27871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            global::System.IntPtr exc_testHost;
-            void** intPtr_testHost = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((global::System.IntPtr)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_Message_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr_testHost, out exc_testHost);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_testHost);
+            global::System.IntPtr exc;
+            void** args = null;
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr_get_Message_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
     }
@@ -143,7 +143,7 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
     public unsafe OutGameItemViewModel(string itemName, global::Il2CppSystem.IObservable<int> itemCount, global::Il2CppSystem.IObservable<int> warehouseItemCount, global::UnityEngine.Sprite itemSprite, string description, string message)
         : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ST.Items.Presenter.ViewModel.OutGameItemViewModel>.NativeClassPtr))
     {
-        global::System.IntPtr exc_testHost;
+        global::System.IntPtr exc;
         // The six slots must follow the native constructor's parameter order exactly: name, held
         // count, storage count, sprite, description, message. Reordering them would hand values to
         // the wrong parameters without any error.
@@ -159,10 +159,10 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         // This runs the native constructor on the object that the chained constructor already
         // allocated with il2cpp_object_new. Until this call returns, that object's fields are
         // still unset.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((global::System.IntPtr)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr__ctor_Public_Void_String_IObservable_1_Int32_IObservable_1_Int32_Sprite_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out exc_testHost);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeMethodInfoPtr__ctor_Public_Void_String_IObservable_1_Int32_IObservable_1_Int32_Sprite_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         // A native exception thrown by the constructor is rethrown here as a managed one. The
         // half-built native object is still allocated at that point.
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_testHost);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -205,18 +205,18 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         {
             // The offset is fetched on every access. The slot holds a native string pointer, which
             // is converted to a managed copy on each read.
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemName_k__BackingField)));
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemName_k__BackingField)));
         }
         set
         {
             // The managed string is converted to a new native string before it is stored, so later
             // changes on the managed side do not reach the field.
             nint managedString = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the runtime's write barrier instead of a raw pointer write,
             // so the native garbage collector records the new reference. A plain write could leave
             // the new string unseen by the collector.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemName_k__BackingField)), (managedString == 0) ? global::System.IntPtr.Zero : managedString);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemName_k__BackingField)), managedString);
         }
     }
 
@@ -226,15 +226,15 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         {
             // The raw pointer is read from the object's memory at the field offset. Zero means the
             // field is unset and maps to null.
-            nint intPtr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemCount_k__BackingField));
+            nint intPtr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemCount_k__BackingField));
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.IObservable<int>(intPtr);
         }
         set
         {
-            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Il2CppObjectBaseToPtr turns a null value into a zero pointer, so assigning null
             // clears the native field.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemCount_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemCount_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -242,15 +242,15 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
     {
         get
         {
-            nint intPtr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__WarehouseItemCount_k__BackingField));
+            nint intPtr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__WarehouseItemCount_k__BackingField));
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.IObservable<int>(intPtr);
         }
         set
         {
-            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // This uses the same barrier rule as the other reference fields: the write must go
             // through il2cpp_gc_wbarrier_set_field.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__WarehouseItemCount_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__WarehouseItemCount_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -260,13 +260,13 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
         {
             // The native sprite reference is read straight from the field. A zero pointer comes
             // back as null, not as an empty Sprite.
-            nint intPtr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemSprite_k__BackingField));
+            nint intPtr = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemSprite_k__BackingField));
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnityEngine.Sprite(intPtr);
         }
         set
         {
-            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemSprite_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__ItemSprite_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -274,13 +274,13 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
     {
         get
         {
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__Description_k__BackingField)));
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__Description_k__BackingField)));
         }
         set
         {
             nint managedString = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__Description_k__BackingField)), (managedString == 0) ? global::System.IntPtr.Zero : managedString);
+            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__Description_k__BackingField)), managedString);
         }
     }
 
@@ -288,13 +288,13 @@ public class OutGameItemViewModel(global::System.IntPtr ptr) : global::Il2CppSys
     {
         get
         {
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__Message_k__BackingField)));
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__Message_k__BackingField)));
         }
         set
         {
             nint managedString = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((nint)ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__Message_k__BackingField)), (managedString == 0) ? global::System.IntPtr.Zero : managedString);
+            nint arg = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(arg, (nint)((byte*)arg + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Presenter.ViewModel.OutGameItemViewModel.NativeFieldInfoPtr__Message_k__BackingField)), managedString);
         }
     }
 }
