@@ -65,7 +65,6 @@ public class AddItemViewModel : Il2CppSystem.Object
             nint exc;
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint pointer = num;
             Sprite result;
             // A zero pointer means no sprite; wrapping it would give a wrapper around nothing, so
             // null is returned instead.
@@ -77,8 +76,7 @@ public class AddItemViewModel : Il2CppSystem.Object
             {
                 // Each read builds a new wrapper, so two reads may give different managed objects
                 // for the same native sprite.
-                Sprite sprite = new Sprite(pointer);
-                result = sprite;
+                result = new Sprite(num);
             }
             return result;
         }
@@ -133,8 +131,7 @@ public class AddItemViewModel : Il2CppSystem.Object
             }
             else
             {
-                Sprite sprite = new Sprite(pointer);
-                result = sprite;
+                result = new Sprite(pointer);
             }
             return result;
         }

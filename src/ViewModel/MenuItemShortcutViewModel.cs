@@ -73,11 +73,10 @@ public sealed class MenuItemShortcutViewModel : Il2CppSystem.ValueType
 			void** args = null;
 			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MenuItemShortcutViewModel.NativeMethodInfoPtr_get_Sprite_Public_get_Sprite_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			System.IntPtr intPtr3 = intPtr2;
 			// A zero pointer means no sprite is set and maps to null. Any other value is wrapped
 			// in a new managed Sprite on each call, so two reads return distinct wrappers over the
 			// same native object.
-			return (intPtr2 != System.IntPtr.Zero) ? new UnityEngine.Sprite(intPtr3) : null;
+			return (intPtr2 != System.IntPtr.Zero) ? new UnityEngine.Sprite(intPtr2) : null;
 		}
 	}
 
@@ -146,11 +145,11 @@ public sealed class MenuItemShortcutViewModel : Il2CppSystem.ValueType
 		{
 			// The field's address is the boxed object's address plus the offset the runtime
 			// reports for that field.
-			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__IsTarget_k__BackingField));
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__IsTarget_k__BackingField));
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__IsTarget_k__BackingField)) = value;
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__IsTarget_k__BackingField)) = value;
 		}
 	}
 
@@ -158,14 +157,14 @@ public sealed class MenuItemShortcutViewModel : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__Name_k__BackingField)));
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__Name_k__BackingField)));
 		}
 		set
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The string is converted to a new native string and stored through the GC write
 			// barrier, so the collector sees the new reference.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__Name_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__Name_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -173,17 +172,17 @@ public sealed class MenuItemShortcutViewModel : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__Sprite_k__BackingField));
+			IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__Sprite_k__BackingField));
 			// As with the Sprite getter, a zero field maps to null and any other value gets a new
 			// wrapper.
-			return (*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__Sprite_k__BackingField)) != System.IntPtr.Zero) ? new UnityEngine.Sprite(pointer) : null;
+			return (pointer != System.IntPtr.Zero) ? new UnityEngine.Sprite(pointer) : null;
 		}
 		set
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The wrapper is stored as a raw native pointer through the write barrier. A null
 			// value stores zero and clears the field.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__Sprite_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__Sprite_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -191,14 +190,14 @@ public sealed class MenuItemShortcutViewModel : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__ItemCount_k__BackingField)));
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__ItemCount_k__BackingField)));
 		}
 		set
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This follows the same rule as the Name setter: the value is converted to a native
 			// string and stored through the write barrier.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__ItemCount_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MenuItemShortcutViewModel.NativeFieldInfoPtr__ItemCount_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }
