@@ -38,8 +38,7 @@ public class ItemBagPresenter : Il2CppSystem.Object
 				Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.GameObject> result;
 				if (!(intPtr2 == IntPtr.Zero))
 				{
-					Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.GameObject> enumerable = new Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.GameObject>(intPtr2);
-					result = enumerable;
+					result = new Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.GameObject>(intPtr2);
 				}
 				else
 				{
@@ -206,12 +205,10 @@ public class ItemBagPresenter : Il2CppSystem.Object
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				__c result;
-				if (!(intPtr2 == IntPtr.Zero))
+				if (!(intPtr == IntPtr.Zero))
 				{
-					__c instance = new __c(intPtr2);
-					result = instance;
+					result = new __c(intPtr);
 				}
 				else
 				{
@@ -235,12 +232,10 @@ public class ItemBagPresenter : Il2CppSystem.Object
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_1, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Func<Items.Presenter.VIewInterface.IItemBagUIView, Items.Domain.OutputData.OutputItemBagData, Il2CppSystem.ValueTuple<Items.Presenter.VIewInterface.IItemBagUIView, Items.Presenter.ViewModel.OutGameItemViewModel>> result;
-				if (!(intPtr2 == IntPtr.Zero))
+				if (!(intPtr == IntPtr.Zero))
 				{
-					Il2CppSystem.Func<Items.Presenter.VIewInterface.IItemBagUIView, Items.Domain.OutputData.OutputItemBagData, Il2CppSystem.ValueTuple<Items.Presenter.VIewInterface.IItemBagUIView, Items.Presenter.ViewModel.OutGameItemViewModel>> func = new Il2CppSystem.Func<Items.Presenter.VIewInterface.IItemBagUIView, Items.Domain.OutputData.OutputItemBagData, Il2CppSystem.ValueTuple<Items.Presenter.VIewInterface.IItemBagUIView, Items.Presenter.ViewModel.OutGameItemViewModel>>(intPtr2);
-					result = func;
+					result = new Il2CppSystem.Func<Items.Presenter.VIewInterface.IItemBagUIView, Items.Domain.OutputData.OutputItemBagData, Il2CppSystem.ValueTuple<Items.Presenter.VIewInterface.IItemBagUIView, Items.Presenter.ViewModel.OutGameItemViewModel>>(intPtr);
 				}
 				else
 				{
@@ -264,12 +259,10 @@ public class ItemBagPresenter : Il2CppSystem.Object
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_2, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Action<Il2CppSystem.ValueTuple<Items.Presenter.VIewInterface.IItemBagUIView, Items.Presenter.ViewModel.OutGameItemViewModel>> result;
-				if (!(intPtr2 == IntPtr.Zero))
+				if (!(intPtr == IntPtr.Zero))
 				{
-					Il2CppSystem.Action<Il2CppSystem.ValueTuple<Items.Presenter.VIewInterface.IItemBagUIView, Items.Presenter.ViewModel.OutGameItemViewModel>> action = new Il2CppSystem.Action<Il2CppSystem.ValueTuple<Items.Presenter.VIewInterface.IItemBagUIView, Items.Presenter.ViewModel.OutGameItemViewModel>>(intPtr2);
-					result = action;
+					result = new Il2CppSystem.Action<Il2CppSystem.ValueTuple<Items.Presenter.VIewInterface.IItemBagUIView, Items.Presenter.ViewModel.OutGameItemViewModel>>(intPtr);
 				}
 				else
 				{
@@ -293,12 +286,10 @@ public class ItemBagPresenter : Il2CppSystem.Object
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_3, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Func<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Items.Domain.OutputData.OutputItemBagData, Il2CppSystem.ValueTuple<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Il2CppSystem.Guid>> result;
-				if (!(intPtr2 == IntPtr.Zero))
+				if (!(intPtr == IntPtr.Zero))
 				{
-					Il2CppSystem.Func<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Items.Domain.OutputData.OutputItemBagData, Il2CppSystem.ValueTuple<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Il2CppSystem.Guid>> func = new Il2CppSystem.Func<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Items.Domain.OutputData.OutputItemBagData, Il2CppSystem.ValueTuple<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Il2CppSystem.Guid>>(intPtr2);
-					result = func;
+					result = new Il2CppSystem.Func<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Items.Domain.OutputData.OutputItemBagData, Il2CppSystem.ValueTuple<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Il2CppSystem.Guid>>(intPtr);
 				}
 				else
 				{
@@ -322,12 +313,10 @@ public class ItemBagPresenter : Il2CppSystem.Object
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_4, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Action<Il2CppSystem.ValueTuple<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Il2CppSystem.Guid>> result;
-				if (!(intPtr2 == IntPtr.Zero))
+				if (!(intPtr == IntPtr.Zero))
 				{
-					Il2CppSystem.Action<Il2CppSystem.ValueTuple<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Il2CppSystem.Guid>> action = new Il2CppSystem.Action<Il2CppSystem.ValueTuple<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Il2CppSystem.Guid>>(intPtr2);
-					result = action;
+					result = new Il2CppSystem.Action<Il2CppSystem.ValueTuple<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Items.Presenter.VIewInterface.IItemTransmitView>, Il2CppSystem.Guid>>(intPtr);
 				}
 				else
 				{
@@ -465,8 +454,7 @@ public class ItemBagPresenter : Il2CppSystem.Object
 			UI.UIViewPool.IUIViewPool result;
 			if (!(intPtr2 == IntPtr.Zero))
 			{
-				UI.UIViewPool.IUIViewPool iUIViewPool = new UI.UIViewPool.IUIViewPool(intPtr2);
-				result = iUIViewPool;
+				result = new UI.UIViewPool.IUIViewPool(intPtr2);
 			}
 			else
 			{
@@ -534,14 +522,12 @@ public class ItemBagPresenter : Il2CppSystem.Object
 		// than this object.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		ViewModel.OutGameItemViewModel result;
 		// The result is tested before wrapping so a null view model from the native side comes
 		// back as null.
 		if (!(intPtr == IntPtr.Zero))
 		{
-			ViewModel.OutGameItemViewModel outGameItemViewModel = new ViewModel.OutGameItemViewModel(intPtr2);
-			result = outGameItemViewModel;
+			result = new ViewModel.OutGameItemViewModel(intPtr);
 		}
 		else
 		{
