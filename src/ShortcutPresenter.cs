@@ -23,14 +23,14 @@ namespace ST.Items.Presenter
         public virtual void Refresh(OutputShortcutData outputShortcutData)
         {
             // Count is read from this list, which must be non-null.
-            var OutputShortcutFields = outputShortcutData.OutputPlaneItemDatas;
+            var outputPlaneItemDatas = outputShortcutData.OutputPlaneItemDatas;
 
             // Zip stops at the shorter sequence, so only min(data count, view count) slots are
             // updated; surplus views keep their previous contents. Pairing with Range(0, Count)
             // supplies each slot's position, e.g. 5 items and 4 views give indexes 0 to 3.
             var zippedForShortcutView =
-                OutputShortcutFields.Zip(_itemShortcutViews, (data, view) => (data, view))
-                    .Zip(Enumerable.Range(0, OutputShortcutFields.Count), (pair, index) => (pair.data, pair.view, index));
+                outputPlaneItemDatas.Zip(_itemShortcutViews, (data, view) => (data, view))
+                    .Zip(Enumerable.Range(0, outputPlaneItemDatas.Count), (pair, index) => (pair.data, pair.view, index));
 
             zippedForShortcutView.ToList().ForEach(r =>
             {
@@ -38,20 +38,20 @@ namespace ST.Items.Presenter
 
                 // Exactly one slot is marked when SelectedIndex falls inside the zipped range; a
                 // negative or out-of-range index marks none.
-                bool isLastIndex = outputShortcutData.SelectedIndex == index;
+                bool isSelected = outputShortcutData.SelectedIndex == index;
                 view.UpdateView(
                     $"{item._stringObject._alphabet}: {item._stringObject._number}",
                     item._stringObject._name,
                     item._stringObject._calorie,
                     item._stringObject._needWash,
                     item._itemButtonSprite,
-                    isLastIndex);
+                    isSelected);
             });
 
             // Stink and transmit views are paired independently, so each list may be shorter or
             // longer than the shortcut views without affecting the others.
             var zippedForStinkView =
-                OutputShortcutFields.Zip(_stinkViews, (data, view) => (data, view));
+                outputPlaneItemDatas.Zip(_stinkViews, (data, view) => (data, view));
 
             zippedForStinkView.ToList().ForEach(r =>
             {
@@ -61,7 +61,7 @@ namespace ST.Items.Presenter
             });
 
             var zippedForTransmit =
-                OutputShortcutFields.Zip(_itemTransmitViews, (data, view) => (data, view));
+                outputPlaneItemDatas.Zip(_itemTransmitViews, (data, view) => (data, view));
 
             zippedForTransmit.ToList().ForEach(r =>
             {
