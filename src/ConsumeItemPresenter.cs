@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using ST.Items.Domain.Interface;
 using ST.Items.Domain.OutputData;
 using ST.Items.Presenter.VIewInterface;
